@@ -1,0 +1,11 @@
+namespace QuareFen.Modules
+{
+    public enum Modules
+    {
+        MainApp,
+        Sheets,
+        Slides,
+        PDF,
+        Flexi,
+    }
+}
