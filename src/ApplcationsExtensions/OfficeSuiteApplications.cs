@@ -20,11 +20,11 @@ namespace ApplcationsExtensions
             }
 
             // Non PDF extension.
-            var modules = GetModuleByExtensionCore(fileExtension);
-            if (modules.HasValue)
+            var module = GetModuleByExtensionCore(fileExtension);
+            if (module.HasValue)
             {
                 // It's defined.
-                return modules.Value;
+                return module.Value;
             }
 
             // Reached for null-free input not in any list; callers wanting a non-throwing test
@@ -43,11 +43,11 @@ namespace ApplcationsExtensions
             }
 
             // Non PDF extension.
-            var modules = GetModuleByExtensionCore(fileExtension);
-            if (modules.HasValue)
+            var module = GetModuleByExtensionCore(fileExtension);
+            if (module.HasValue)
             {
                 // It's defined.
-                return modules.Value;
+                return module.Value;
             }
 
             throw new InvalidOperationException("Unknow file extension");
